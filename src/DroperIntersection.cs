@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class DroperIntersection : MonoBehaviour
+{
+    // Use this for initialization
+    void Start()
+    {
+	Debug.Log ("start");
+        
+    }
+	
+    // Update is called once per frame
+    void Update()
+    {
+
+        
+    }
+	/// <summary>
+	/// Only fires for 2D physics contacts; the 3D handler below covers Collision events.
+	/// </summary>
+	void OnCollisionEnter2D(Collision2D coll){
+		Debug.Log ("collision occurs");
+		if (coll.gameObject.tag == "12") {
+			Debug.Log ("in tag coliiion occurs");
+		}
+	}
+	void OnCollisionEnter(Collision collision) {
+		print("Collided with someone");
+	}
+}
