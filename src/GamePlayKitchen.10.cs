@@ -127,7 +127,7 @@ public partial class GamePlayKitchen : MonoBehaviour
     void getCoinsAndWatchVideoFunc()
     {
         // Branch order matters here: the first true level flag picks the coin threshold. The
-        // thresholds are 60, 140, 210 and 280 coins.
+        // thresholds are 60, 140, 210, 280 and 350 coins.
         if (GameManager.Instance.isLevel1)
         {
             if (GameManager.Instance.CoinsScore >= 60)
@@ -166,7 +166,7 @@ public partial class GamePlayKitchen : MonoBehaviour
                 GameManager.Instance.isAdStart = true;
             }
         }
-        else if (GameManager.Instance.isLevel4)
+        else if (GameManager.Instance.isLevel5)
         {
             if (GameManager.Instance.CoinsScore >= 350)
             {

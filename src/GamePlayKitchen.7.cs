@@ -56,6 +56,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					sprCustomerOne.GetComponent<BoxCollider>().enabled = true;
 					sprCustomerOneCoins.SetActive(true);
 					coinsParticle();
+					CustomerOneCoins();
 					
 					// Clearing the life-bar-completed flag keeps this customer's life bar from
 					// also counting as a timeout after they have been served.
@@ -87,6 +88,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerOne.GetComponent<BoxCollider>().enabled = true;
 				sprCustomerOneCoins.SetActive(true);
 				coinsParticle();
+				CustomerOneCoins();
 
 				isCustomerOnelifeBarCompleted = false;
 												
@@ -121,6 +123,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				// one's blocks leave their life bar untouched.
 				sprCh2LifeBar.SetActive (false);
 				coinsParticle();
+				CustomerTwoCoins();
 				
 				isCustomerTwolifeBarCompleted = false;
 				
@@ -149,6 +152,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerThreeCoins.SetActive(true);
 				sprCh3LifeBar.SetActive (false);
 				coinsParticle();
+				CustomerThreeCoins();
 				
 				isCustomerThreelifeBarCompleted = false;
 				
@@ -182,6 +186,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					sprCustomerFourCoins.SetActive(true);
 					sprCh4LifeBar.SetActive(false);
 					coinsParticle();
+					CustomerFourCoins();
 					
 					isCustomerFourlifeBarCompleted = false;
 					
@@ -208,6 +213,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCh4LifeBar.SetActive(false);
 				
 				coinsParticle();
+				CustomerFourCoins();
 				
 				isCustomerFourlifeBarCompleted = false;
 				
@@ -237,6 +243,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerFiveCoins.SetActive(true);
 				sprCh5LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerFiveCoins();
 				
 				isCustomerFivelifeBarCompleted = false;
 				
@@ -263,6 +270,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerSixCoins.SetActive(true);
 				sprCh6LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerSixCoins();
 				
 				isCustomerSixlifeBarCompleted = false;
 				totalCustomerFunc();
@@ -286,6 +294,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerSevenCoins.SetActive(true);
 				sprCh7LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerSevenCoins();
 				
 				isCustomerSevenlifeBarCompleted = false;
 				totalCustomerFunc();
@@ -313,6 +322,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerEightCoins.SetActive(true);
 				sprCh8LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerEIghtCoins();
 				
 				isCustomerEightlifeBarCompleted = false;
 				totalCustomerFunc();
@@ -339,6 +349,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerNineCoins.SetActive(true);
 				sprCh9LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerNineCoins();
 				
 				isCustomerNinelifeBarCompleted = false;
 				totalCustomerFunc();
@@ -367,6 +378,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerTenCoins.SetActive(true);
 				sprCh10LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerTenCoins();
 				
 				isCustomerTenlifeBarCompleted = false;
 				totalCustomerFunc();
@@ -396,6 +408,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerElevenCoins.SetActive(true);
 				sprCh11LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerElevenCoins();
 				
 				isCustomerElevenlifeBarCompleted = false;
 				totalCustomerFunc();
@@ -420,6 +433,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerTwelveCoins.SetActive(true);
 				sprCh12LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerTwelveCoins();
 				
 				isCustomerTwelvelifeBarCompleted = false;
 				totalCustomerFunc();
@@ -446,6 +460,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					sprCustomerThirteenCoins.SetActive(true);
 					sprCh13LifeBar.SetActive(false);
 					coinsParticle();
+					CustomerThirteenCoins();
 					
 					isCustomerThirteenlifeBarCompleted = false;
 					totalCustomerFunc();
@@ -467,6 +482,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerThirteenCoins.SetActive(true);
 				sprCh13LifeBar.SetActive(false);
 				coinsParticle();
+				CustomerThirteenCoins();
 				
 				isCustomerThirteenlifeBarCompleted = false;
 				totalCustomerFunc();

@@ -48,6 +48,7 @@ public class Mainmenu : MonoBehaviour {
 		// Renaming any of these methods silently breaks the chain, because iTween finds them by
 		// string.
 		lowerBurger ();
+		StartCoroutine (ShowRateUsDialog ());
 		
 		GameObject.Find ("blacksheet").GetComponent<Renderer> ().enabled = false;
 		// Parks the exit dialog to the left, off screen; Update moves it into view, and noBtn puts
