@@ -59,6 +59,7 @@ namespace UnityEngine
 			Input.key = KeyCode.None;
 			Social.Active = new SocialPlatforms.Local ();
 			GooglePlayGames.PlayGamesPlatform.instance = null;
+			ConsoliAds.Instance = new ConsoliAds ();
 			PlayerPrefs.Open (null);
 		}
 

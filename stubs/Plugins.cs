@@ -23,7 +23,7 @@ namespace Soomla.Store
 // Ad service: prints each request and shows nothing.
 public class ConsoliAds
 {
-	public static readonly ConsoliAds Instance = new ConsoliAds ();
+	public static ConsoliAds Instance { get; internal set; }
 	public readonly string gpMoreAppsURL = "https://ads.invalid/more-apps";
 	public bool admobBanner { get; private set; }
 
