@@ -65,8 +65,9 @@ public abstract class GameTest : IDisposable
 	{
 		Tap ("sprBurgerBtn", "burgerBtn");
 		Tap ("sprPattiesBtn", "pattieBtn");
-		Host.Run (5.8f);
-		Assert.True (Host.Drag ("sprCookedPattie", 0, 0));
+		Host.Run (5.7f);
+		var bun = Find ("sprBurgerLower").transform.position;
+		Assert.True (Host.Drag ("sprCookedPattie", bun.x, bun.y));
 	}
 
 	protected static void PourJuice ()
