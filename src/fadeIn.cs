@@ -26,7 +26,7 @@ public class fadeIn : MonoBehaviour {
 
 		yield return new WaitForSeconds (0.1f);
 
-		alphaValue = alphaValue - .1f;
+		alphaValue = (float)System.Math.Round (alphaValue - .1f, 1);
 
 		if (alphaValue >= 0) {
 			
