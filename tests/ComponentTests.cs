@@ -18,21 +18,21 @@ public class ComponentTests : GameTest
 	{
 		var dressUp = With<toppings> ("dressUp");
 		Host.Frame ();
-		Assert.Equal ("thumbbandageThumbnail_1", SpriteOf ("ThumbObject"));
-		Assert.Equal ("finger_bandage_1", SpriteOf ("FIngerObject2"));
+		Assert.Equal ("thumbbandageThumbnail_1", SpriteOf (Get<tk2dSprite> ("ThumbObject")));
+		Assert.Equal ("finger_bandage_1", SpriteOf (Get<tk2dSprite> ("FIngerObject2")));
 		Tap ("clothBtn", "BtnCloth");
 		Assert.True (Host.Tap ("item3", "addSelectedItem", 3));
-		Assert.Equal ("cloth (3)", SpriteOf ("ClothObject"));
+		Assert.Equal ("cloth (3)", SpriteOf (Get<tk2dSprite> ("ClothObject")));
 		Assert.Contains ("sound: beatiful", Log);
 		Assert.True (Get<ParticleSystem> ("ParticleSystem").playing);
 		Tap ("hatBtn", "hatbtn");
 		Host.Tap ("item2", "addSelectedItem", 2);
-		Assert.Equal ("hats (2)", SpriteOf ("HatObject"));
+		Assert.Equal ("hats (2)", SpriteOf (Get<tk2dSprite> ("HatObject")));
 		var fingers = new[] { Get<tk2dSprite> ("FIngerObject"), Get<tk2dSprite> ("FIngerObject2") };
 		Tap ("fingerBtn", "fingerBandagesUp");
 		Host.Tap ("item4", "addSelectedItem", 4);
 		foreach (var finger in fingers)
-			Assert.Equal ("finger_bandage_4", tk2dSpriteCollectionData.placeholder.NameOf (finger.spriteId));
+			Assert.Equal ("finger_bandage_4", SpriteOf (finger));
 		Assert.Equal (5, Host.level);
 	}
 
@@ -160,10 +160,5 @@ public class ComponentTests : GameTest
 		for (int y = 0; y < 50; y++)
 			for (int x = 0; x < 4; x++) texture.SetPixel (x, y, color);
 		return texture;
-	}
-
-	static string SpriteOf (string name)
-	{
-		return tk2dSpriteCollectionData.placeholder.NameOf (Get<tk2dSprite> (name).spriteId);
 	}
 }

@@ -26,6 +26,12 @@ public abstract class GameTest : IDisposable
 
 	protected static T Get<T> (string name) where T : Component { return GameObject.Find (name).GetComponent<T> (); }
 
+	// The name of the sprite the placeholder collection gave it.
+	protected static string SpriteOf (tk2dSprite sprite)
+	{
+		return tk2dSpriteCollectionData.placeholder.NameOf (sprite.spriteId);
+	}
+
 	protected static void Load (int level)
 	{
 		Host.LoadLevel (level);

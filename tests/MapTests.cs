@@ -57,15 +57,15 @@ public class MapTests : GameTest
 	{
 		Load (4);
 		Tap ("nav2", "selectionNextNav");
-		Assert.Equal ("lvl 2", Sprite ("SelectionImage"));
+		Assert.Equal ("lvl 2", SpriteOf (Get<tk2dSprite> ("SelectionImage")));
 		Assert.False (Get<tk2dButton> ("playBtn").enabled);
 		Assert.Equal (0.5f, Get<tk2dSprite> ("playBtn").color.a);
 		for (int i = 0; i < 3; i++) Tap ("nav2", "selectionNextNav");
-		Assert.Equal ("lvl 5", Sprite ("SelectionImage"));
+		Assert.Equal ("lvl 5", SpriteOf (Get<tk2dSprite> ("SelectionImage")));
 		Assert.False (Get<tk2dButton> ("nav2").enabled);
 		Assert.True (Get<tk2dButton> ("nav1").enabled);
 		for (int i = 0; i < 4; i++) Tap ("nav1", "selectionBackNav");
-		Assert.Equal ("_0005_level-1", Sprite ("SelectionImage"));
+		Assert.Equal ("_0005_level-1", SpriteOf (Get<tk2dSprite> ("SelectionImage")));
 		Assert.True (Get<tk2dButton> ("playBtn").enabled);
 		Assert.False (Get<tk2dButton> ("nav1").enabled);
 		Assert.True (Get<tk2dButton> ("nav2").enabled);
@@ -98,10 +98,5 @@ public class MapTests : GameTest
 		Load (4);
 		Tap ("backBtn", "backBtnPressed");
 		Assert.Equal (3, Host.level);
-	}
-
-	static string Sprite (string name)
-	{
-		return tk2dSpriteCollectionData.placeholder.NameOf (Get<tk2dSprite> (name).spriteId);
 	}
 }
