@@ -3,17 +3,18 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The game's shared state: one instance for the whole run, kept across scene loads. Level 1 is
-/// open from the start.
+/// open from the start; levels 2 to 5 open where their stored lock is false (a missing lock
+/// counts as locked, as LockInApps writes it).
 /// </summary>
 public class GameManager {
 
 	public static GameManager Instance = new GameManager ();
 
 	public bool isLevel1 = true;
-	public bool isLevel2;
-	public bool isLevel3;
-	public bool isLevel4;
-	public bool isLevel5;
+	public bool isLevel2 = !PlayerPrefsX.GetBool ("isLevel2", true);
+	public bool isLevel3 = !PlayerPrefsX.GetBool ("isLevel3Locked", true);
+	public bool isLevel4 = !PlayerPrefsX.GetBool ("isLevel4Locked", true);
+	public bool isLevel5 = !PlayerPrefsX.GetBool ("isLevel5Locked", true);
 	public bool soundVlue1;
 	public bool soundVlue2;
 	public bool soundVlue3;

@@ -57,6 +57,7 @@ public class toppings : MonoBehaviour
 		fingerBandageObject2 = GameObject.Find ("FIngerObject2");
         buttons = GameObject.Find("buttons");
         GameManager.Instance.buttonsDressup = GameObject.Find("buttons");
+        GameManager.Instance.sprThumbBandageBtn = GameObject.Find("sprThumbBandageBtn");
 
         _SMask = MaskObject.GetComponent<tk2dSprite>();
         _SBandage = BandageObject.GetComponent<tk2dSprite>();

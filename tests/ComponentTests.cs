@@ -28,6 +28,14 @@ public class ComponentTests : GameTest
 		Tap ("hatBtn", "hatbtn");
 		Host.Tap ("item2", "addSelectedItem", 2);
 		Assert.Equal ("hats (2)", SpriteOf (Get<tk2dSprite> ("HatObject")));
+		var sparkle = Get<ParticleSystem> ("ParticleSystem");
+		sparkle.Stop ();
+		Tap ("thumbBtn", "thumbBandagesUp");
+		Host.Tap ("item3", "addSelectedItem", 3);
+		Assert.Equal ("thumbbandageThumbnail_3", SpriteOf (Get<tk2dSprite> ("ThumbObject")));
+		Assert.True (sparkle.playing);
+		Host.Run (0.7f);
+		AssertAt (-4.59572f, -1.70369f, "sprThumbBandageBtn");
 		var fingers = new[] { Get<tk2dSprite> ("FIngerObject"), Get<tk2dSprite> ("FIngerObject2") };
 		Tap ("fingerBtn", "fingerBandagesUp");
 		Host.Tap ("item4", "addSelectedItem", 4);

@@ -87,6 +87,19 @@ public class MapTests : GameTest
 	}
 
 	[Fact]
+	public void AWonLevelStaysOpenOnTheNextLaunch ()
+	{
+		PlayerPrefsX.SetBool ("isLevel2", false);
+		PlayerPrefsX.SetBool ("isLevel3Locked", true);
+		GameManager.Instance = new GameManager ();
+		Load (4);
+		Tap ("nav2", "selectionNextNav");
+		Assert.True (Get<tk2dButton> ("playBtn").enabled);
+		Tap ("nav2", "selectionNextNav");
+		Assert.False (Get<tk2dButton> ("playBtn").enabled);
+	}
+
+	[Fact]
 	public void PlayingLevelOneSetsUpTheKitchenForIt ()
 	{
 		Load (4);
