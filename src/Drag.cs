@@ -95,15 +95,15 @@ public class Drag : MonoBehaviour {
 			this.ActionUpEvent();
 
 
-		// Releasing the pattie also re-enables the bowls, fries and juice flags cleared on touch
-		// down.
+		// Releasing the pattie leaves the bowls, fries and juice flags off, as enableDrag left
+		// them, so the next press still picks the pattie up.
 		if (GameManager.Instance.isPattieToolEnable) {
 			
 			GameObject.Find ("sprCookedPattie").transform.position = new Vector2 (1.109862f, -2.01243f);
-			GameManager.Instance.isVegetableBowl = true;
-			GameManager.Instance.isFruitBowl = true;
-			GameManager.Instance.isFriesEnable = true;
-			GameManager.Instance.isJuiceToolEnable = true;
+			GameManager.Instance.isVegetableBowl = false;
+			GameManager.Instance.isFruitBowl = false;
+			GameManager.Instance.isFriesEnable = false;
+			GameManager.Instance.isJuiceToolEnable = false;
 
 		}
 		if (GameManager.Instance.isHotDogPattieToolEnable) {
@@ -145,7 +145,7 @@ public class Drag : MonoBehaviour {
 		if (GameManager.Instance.isVegetableBowl) {
 
 			GameObject.Find ("sprvegetableBowl").transform.position = new Vector2 (2.807691f, -1.613988f);
-			GameObject.Find ("sprFruitBowl").GetComponent<tk2dSprite> ().color = new Color (1, 1, 1, 1);
+			GameObject.Find ("sprvegetableBowl").GetComponent<tk2dSprite> ().color = new Color (1, 1, 1, 1);
 		}
 	}
 }

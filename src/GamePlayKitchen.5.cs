@@ -31,9 +31,9 @@ public partial class GamePlayKitchen : MonoBehaviour
 		}
 		// The third extra item raises customer thirteen's order count.
 		if (GameManager.Instance.isLevel5 == true) {
-			if (isitem4 == true) {
+			if (isitem3 == true) {
 				ExtraItem2.GetComponent<tk2dButton>().enabled = false;
-				isitem4 = false;
+				isitem3 = false;
 				level5ExtraItemCh13.SetActive (false);
 				customerThirteenOrderCount++;
 			}
@@ -87,7 +87,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				sprCustomerOne.GetComponent<BoxCollider> ().enabled = false;
 				sprCh1LifeBar.SetActive (false);
 				sprCustomerOneBurgerTick.SetActive (false);
-				sprCustomerOneBurgerTick.SetActive (false);
+				sprCustomerOneJuiceTick.SetActive (false);
 				// Clearing the flag is what keeps this departure from repeating. Without it the
 				// counter would rise and the walk-off tween would restart on every frame the
 				// animator holds frame 13.
@@ -271,7 +271,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					customerEightLifeBarAnim.Stop ();
 					sprCustomerEight.GetComponent<BoxCollider> ().enabled = false;
 					sprCustomerEightBurger1Tick.SetActive (false);
-					sprCustomerEightBurger1Tick.SetActive (false);
+					sprCustomerEightBurger2Tick.SetActive (false);
 					sprCustomerEightJuiceTick.SetActive (false);
 					isCustomerEightlifeBarCompleted = false;
 					Debug.Log ("you did'nt give customer order");
@@ -292,7 +292,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					customerNineLifeBarAnim.Stop ();
 					sprCustomerNine.GetComponent<BoxCollider> ().enabled = false;
 					sprCustomerNineBurger1Tick.SetActive (false);
-					sprCustomerNineBurger1Tick.SetActive (false);
+					sprCustomerNineBurger2Tick.SetActive (false);
 					sprCustomerNineJuiceTick.SetActive (false);
 					isCustomerNinelifeBarCompleted = false;
 					Debug.Log ("you did'nt give customer order");
@@ -385,9 +385,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 					sprCustomerThirteenJuiceTick.SetActive (false);
 					isCustomerThirteenlifeBarCompleted = false;
 					Debug.Log ("you did'nt give customer order");
-					// Customer thirteen's walk-off target x is 46.522351, not the 6.522351 the
-					// other customers use.
-					iTween.MoveTo (GameObject.Find ("sprCharacter13"), iTween.Hash ("x", 46.522351, "y", 0.789364, "time", 3.1f, "onComplete", "GameOver", "easetype", iTween.EaseType.linear, "onCompleteTarget", gameObject));
+					iTween.MoveTo (GameObject.Find ("sprCharacter13"), iTween.Hash ("x", 6.522351, "y", 0.789364, "time", 3.1f, "onComplete", "GameOver", "easetype", iTween.EaseType.linear, "onCompleteTarget", gameObject));
 
 				}
 				// This log is outside the frame check, so it prints on every frame while customer
@@ -399,9 +397,8 @@ public partial class GamePlayKitchen : MonoBehaviour
 		//pattie frying and stages
 
 		if (GameManager.Instance.isPattieAnimStarted) {
-			// Frame 4 of the patty animation marks it as cooked and draggable. The check is plain
-			// equality, so this block repeats on each frame the animator stays on frame 4.
-			if (pattieAni.CurrentFrame == 4) {
+			// Frame 4 of the patty animation marks it as cooked and draggable, once per cooking.
+			if (pattieAni.CurrentFrame == 4 && !isPattieCooked) {
 				isPattieCooked = true;
 				GameObject.Find ("fryingcomplete").GetComponent<AudioSource> ().Play ();
 				enableDrag ();
@@ -502,9 +499,8 @@ public partial class GamePlayKitchen : MonoBehaviour
 				ishotDogPattieCooked = false;
 				ishotDogPattieBurned = true;
 				enableDrag ();
-				// The scaling effect goes on sprhotDogBurgerPattie, but the dustbin step destroys
-				// the one on sprHotDogPattieAnim.
-				sprhotDogBurgerPattie.AddComponent<scalingEffect> ();
+				// The scaling effect flags the burned hot dog; the dustbin step destroys it again.
+				sprHotDogPattieAnim.AddComponent<scalingEffect> ();
 				sprHotDogpattieAni.Stop ();
 				sprHotDogPattieAnim.GetComponent<tk2dSprite> ().SetSprite ("hot_dog_4");
 				sprSmokeHotDog.GetComponent<tk2dSprite> ().color = new Color (1f, 1f, 1f, 1f);
@@ -887,11 +883,13 @@ public partial class GamePlayKitchen : MonoBehaviour
 							if (GameManager.Instance.isLevel5) {
 								sprCustomerThreeJuice1Tick.SetActive (true);
 								isCustomerThreeJuiceOrder2 = false;
+								isCustomerThreeJuiceOrder = true;
 
 							}
 							if (GameManager.Instance.isLevel3 || GameManager.Instance.isLevel4) {
 								sprCustomerThreeBurgerTick.SetActive (true);
 								isCustomerThreeJuiceOrder2 = false;
+								isCustomerThreeJuiceOrder = true;
 							}
 							if (GameManager.Instance.isLevel2) {
 								sprCustomerThreeBurgerTick.SetActive (true);
@@ -911,9 +909,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 
 						}
 						Debug.Log ("burger colliding");
-						// JuiceCollisionFunc sits outside both inner branches. It runs on every
-						// frame the cup overlaps customer three while isCustomerThreeJuiceOrder is
-						// false, even when neither branch counted anything.
+						// JuiceCollisionFunc takes back each cup that one of the branches counted.
 						JuiceCollisionFunc ();
 					}
 				}

@@ -24,10 +24,6 @@ public partial class GamePlayKitchen : MonoBehaviour
 			if(GameManager.Instance.isLevel5)
 			{
 				
-				// This payment sound plays on every call while customer one is unserved on level
-				// 5, even before the count reaches 3. In every other block the sound plays only
-				// once the threshold is met.
-				GameObject.Find("coinpayment1").GetComponent<AudioSource>().Play();
 				// The check is ">=" rather than "==", so a count that skips past 3 still completes
 				// the order.
 				if(customerOneOrderCount>=3)
@@ -35,6 +31,7 @@ public partial class GamePlayKitchen : MonoBehaviour
 				{
 					
 					GameObject.Find("male THANK - U").GetComponent<AudioSource>().Play();
+					GameObject.Find("coinpayment1").GetComponent<AudioSource>().Play();
 					
 					// CustomersCounter is raised before customerCounterFunc is called, so that
 					// call sees the new total. For example, a tally of 4 becomes 5 before it is

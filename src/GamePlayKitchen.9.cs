@@ -374,10 +374,9 @@ public partial class GamePlayKitchen : MonoBehaviour
 	}
 	void item3Pressed(){
 		GameObject.Find ("buntyButton").GetComponent<tk2dButton>().enabled=true;
-		// This handler checks and sets isitem4, the same flag as item4Pressed, so choosing either
-		// item blocks the other. It also leaves the bunty button disabled.
-		if (!isitem4) {
-			isitem4=true;
+		// Unlike the other items, taking this one leaves the bunty button disabled.
+		if (!isitem3) {
+			isitem3=true;
 			dialogForSelectingItems.SetActive(false);
 			disableItems();
 			GameObject.Find ("buntyButton").GetComponent<tk2dButton>().enabled=false;

@@ -61,10 +61,13 @@ public class ComponentTests : GameTest
 		bool released = false;
 		go.GetComponent<Drag> ().ActionUpEvent += () => released = true;
 		GameManager.Instance.isJuiceToolEnable = true;
+		GameManager.Instance.isVegetableBowl = true;
+		Get<tk2dSprite> ("sprvegetableBowl").color = new Color (1, 1, 1, 0);
 		Assert.True (Host.Drag ("item", 3, 2));
 		AssertAt (3, 2, "item");
 		Assert.True (released);
 		AssertAt (-4.197694f, -0.7682252f, "sprJuiceCup");
+		Assert.Equal (1, Get<tk2dSprite> ("sprvegetableBowl").color.a);
 	}
 
 	[Fact]

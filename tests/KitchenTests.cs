@@ -98,6 +98,10 @@ public class KitchenTests : GameTest
 		Assert.False (Host.Drag ("sprCookedPattie", 0, 0));
 		Host.Run (0.3f);
 		Assert.True (GameManager.Instance.isPattieToolEnable);
+		for (int miss = 0; miss < 2; miss++) {
+			Host.Drag ("sprCookedPattie", 0, -3);
+			AssertAt (1.109862f, -2.01243f, "sprCookedPattie");
+		}
 		Assert.True (Host.Drag ("sprCookedPattie", 0, 0));
 		Assert.Null (Find ("sprCookedPattie"));
 		Assert.NotNull (Find ("sprBurgerPattie"));
@@ -156,6 +160,7 @@ public class KitchenTests : GameTest
 		Assert.True (Host.Drag ("sprHotDogBurger", 2.561424f, 0.1779598f));
 		Assert.NotNull (Find ("sprCharacter1JuiceTick"));
 		Assert.Null (Find ("sprHotDogBurger"));
+		Assert.DoesNotContain ("sound: coinpayment1", Log);
 	}
 
 	[Fact]
@@ -313,6 +318,13 @@ public class KitchenTests : GameTest
 		Assert.Null (Find ("dialogBoxForSelectingItem"));
 		Tap ("buntyButton", "buntyBtn");
 		Assert.False (Host.Tap ("ExtraItem1", "item1Pressed"));
+		Tap ("ExtraItem4", "item4Pressed");
+		Host.Frame ();
+		Assert.NotNull (Find ("ch13level5item1"));
+		Tap ("buntyButton", "buntyBtn");
+		Tap ("ExtraItem3", "item3Pressed");
+		Host.Frame ();
+		Assert.Null (Find ("ch13level5item1"));
 	}
 
 	// Serves the five customers of level 1 by hand, signed in, as a player would: customers 2 and
