@@ -24,8 +24,8 @@ public class SelectionScene : MonoBehaviour {
 
 		popAppearInvisible();
 
-		((tk2dButton)popUp2.GetComponent<tk2dButton> ()).enabled = true;
-		((tk2dButton)popUp4.GetComponent<tk2dButton> ()).enabled = true;
+		popUp2.GetComponent<tk2dButton> ().enabled = true;
+		popUp4.GetComponent<tk2dButton> ().enabled = true;
 
 
 			cameraCout = 1f;
@@ -35,7 +35,7 @@ public class SelectionScene : MonoBehaviour {
 		GameObject.Find ("popCorn_Particle").GetComponent<Renderer> ().sortingOrder = 20;
 		GameObject.Find ("popCorn_Particle1").GetComponent<Renderer> ().sortingOrder = 20;
 		GameObject.Find ("star").GetComponent<ParticleSystem> ().Stop ();
-		((ParticleSystem)GameObject.Find ("star").GetComponent<ParticleSystem> ()).GetComponent<Renderer>().sortingOrder = -20 ;
+		GameObject.Find ("star").GetComponent<ParticleSystem> ().GetComponent<Renderer>().sortingOrder = -20 ;
 
 		GameObject.Find ("sprDarkLayer").GetComponent<tk2dSprite> ().color = new Color(1f,1f,1f,0);
 		iTween.MoveTo (GameObject.Find ("sprFish"), iTween.Hash ("x", -0.6056488, "y", -0.07180624, "time", 2.5f, "loopType", iTween.LoopType.pingPong));
@@ -69,7 +69,7 @@ public class SelectionScene : MonoBehaviour {
 						this.cameraPosCountX = this.cameraPosCountX - 0.014f;
 			this.cameraPosCountY = this.cameraPosCountY + 0.007f;
 						GameObject.Find ("tk2dCamera").transform.position = new Vector3 (this.cameraPosCountX, this.cameraPosCountY, -1);
-						((tk2dCamera)GameObject.Find ("tk2dCamera").GetComponent<tk2dCamera> ()).ZoomFactor = this.cameraCout;
+						GameObject.Find ("tk2dCamera").GetComponent<tk2dCamera> ().ZoomFactor = this.cameraCout;
 			if(this.cameraCout>=2.5f)
 				{
 					
@@ -92,9 +92,9 @@ public class SelectionScene : MonoBehaviour {
 		if(!isBtnPressed)
 		{
 		GameObject.Find ("buttonclick").GetComponent<AudioSource> ().Play ();
-		((tk2dButton)GameObject.Find ("sprBugerHubBtn").GetComponent<tk2dButton> ()).enabled = false;
+		GameObject.Find ("sprBugerHubBtn").GetComponent<tk2dButton> ().enabled = false;
 		GameObject.Find ("star").GetComponent<ParticleSystem> ().Play ();
-		((ParticleSystem)GameObject.Find ("star").GetComponent<ParticleSystem> ()).GetComponent<Renderer>().sortingOrder = 20 ;
+		GameObject.Find ("star").GetComponent<ParticleSystem> ().GetComponent<Renderer>().sortingOrder = 20 ;
 		GameObject.Find ("sprDarkLayer").GetComponent<tk2dSprite> ().color = new Color(1f,1f,1f,1);
 
 		this.iscameraSelected=true;
@@ -128,15 +128,15 @@ public class SelectionScene : MonoBehaviour {
 	}
 	
 	void disableButtons () {
-		((tk2dButton)popUp2.GetComponent<tk2dButton> ()).enabled = false;
-		((tk2dButton)popUp4.GetComponent<tk2dButton> ()).enabled = false;
+		popUp2.GetComponent<tk2dButton> ().enabled = false;
+		popUp4.GetComponent<tk2dButton> ().enabled = false;
 
 
 	}
 	
 	void enableButtons () {
-		((tk2dButton)popUp2.GetComponent<tk2dButton> ()).enabled = true;
-		((tk2dButton)popUp4.GetComponent<tk2dButton> ()).enabled = true;
+		popUp2.GetComponent<tk2dButton> ().enabled = true;
+		popUp4.GetComponent<tk2dButton> ().enabled = true;
 
 		popAppearInvisible ();
 	}
