@@ -178,8 +178,7 @@ public class toppings : MonoBehaviour
 
 			GameManager.Instance.i_Selectedbandage = pItemNumber;
 			Debug.Log("Dress Selected"+pItemNumber);
-			GameObject bandaged = GameObject.Find("BandageObject");
-			_SBandage = bandaged.GetComponent<tk2dSprite>();
+			_SBandage = GameObject.Find("BandageObject").GetComponent<tk2dSprite>();
 			
 			if (_SBandage != null)
 			{
@@ -203,8 +202,7 @@ public class toppings : MonoBehaviour
 			Debug.Log("Inside the set sprite");
 			
 			GameManager.Instance.i_thumbBandage = pItemNumber;
-			GameObject mask = GameObject.Find("ThumbObject");
-			_thumbbandage = mask.GetComponent<tk2dSprite>();
+			_thumbbandage = GameObject.Find("ThumbObject").GetComponent<tk2dSprite>();
 			
 			if (_thumbbandage != null)
 			{
@@ -229,8 +227,7 @@ public class toppings : MonoBehaviour
 			Debug.Log("Inside the set sprite");
 			
 			GameManager.Instance.i_fingerBandage = pItemNumber;
-			GameObject mask = GameObject.Find("FIngerObject");
-			_fingerbandage = mask.GetComponent<tk2dSprite>();
+			_fingerbandage = GameObject.Find("FIngerObject").GetComponent<tk2dSprite>();
 			
 			if (_fingerbandage != null)
 			{
@@ -238,8 +235,7 @@ public class toppings : MonoBehaviour
 			}
 			_fingerbandage.GetComponent<Renderer>().sortingOrder=19;
 
-			GameObject mask2 = GameObject.Find("FIngerObject2");
-			_fingerbandage2 = mask2.GetComponent<tk2dSprite>();
+			_fingerbandage2 = GameObject.Find("FIngerObject2").GetComponent<tk2dSprite>();
 			
 			if (_fingerbandage2 != null)
 			{
@@ -259,8 +255,7 @@ public class toppings : MonoBehaviour
 			Debug.Log("Inside the set sprite");
             
             GameManager.Instance.i_SelectedMask = pItemNumber;
-            GameObject mask = GameObject.Find("MaskObject");
-            _SMask = mask.GetComponent<tk2dSprite>();
+            _SMask = GameObject.Find("MaskObject").GetComponent<tk2dSprite>();
 			
             if (_SMask != null)
             {
@@ -281,8 +276,7 @@ public class toppings : MonoBehaviour
         {
 			GameObject.Find("beatiful").GetComponent<AudioSource>().Play();
             GameManager.Instance.i_SelectedCloth = pItemNumber;
-            GameObject mask = GameObject.Find("ClothObject");
-            _SCloth = mask.GetComponent<tk2dSprite>();
+            _SCloth = GameObject.Find("ClothObject").GetComponent<tk2dSprite>();
             if (_SCloth != null)
             {
                 // Unlike the other slots, the cloth keeps its existing sortingOrder.
@@ -296,8 +290,7 @@ public class toppings : MonoBehaviour
         {
 			GameObject.Find("goodjob").GetComponent<AudioSource>().Play();
             GameManager.Instance.i_Selectedhat = pItemNumber;
-            GameObject mask = GameObject.Find("HatObject");
-            _Shat = mask.GetComponent<tk2dSprite>();
+            _Shat = GameObject.Find("HatObject").GetComponent<tk2dSprite>();
             if (_Shat != null)
             {
                 _Shat.SetSprite(_Shat.Collection.GetSpriteIdByName("hats (" + GameManager.Instance.i_Selectedhat + ")"));
@@ -312,8 +305,7 @@ public class toppings : MonoBehaviour
 		{
 			GameObject.Find("amazing2").GetComponent<AudioSource>().Play();
 			GameManager.Instance.i_Selectedstetho = pItemNumber;
-			GameObject mask = GameObject.Find("SethoObject");
-			_Sstethoscpe= mask.GetComponent<tk2dSprite>();
+			_Sstethoscpe= GameObject.Find("SethoObject").GetComponent<tk2dSprite>();
 			if (_Sstethoscpe != null)
 			{
 				_Sstethoscpe.SetSprite(_Sstethoscpe.Collection.GetSpriteIdByName("setho (" + GameManager.Instance.i_Selectedstetho + ")"));
